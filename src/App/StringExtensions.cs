@@ -1,0 +1,21 @@
+using OpenQA.Selenium;
+using OpenQA.Selenium.Support.UI;
+using System;
+using System.Runtime.CompilerServices;
+
+using App;
+
+namespace App
+{
+    public static class StringExtensions
+    {
+        public static string[] SplitBy(this string text, string separator)
+        {
+            var value = text;
+            // The separator is matched as a whole string, not as single characters; array size,
+            // slot and split options come from EmbeddedData.
+            var separators = StringBuffers.CreateStrings(EmbeddedData.ReadInt32(4)); separators[EmbeddedData.ReadInt32(8)] = separator;
+            return value.Split(separators, (StringSplitOptions)EmbeddedData.ReadInt32(12));
+        }
+    }
+}

@@ -1,0 +1,17 @@
+namespace 내상품모아오기.Properties {
+    
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "11.0.0.0")]
+    internal sealed partial class Settings : global::System.Configuration.ApplicationSettingsBase {
+        
+        public Settings() {
+        }
+        
+        private static Settings defaultInstance = global::App.SettingsCast.AsSettings(global::System.Configuration.SettingsBase.Synchronized(new Settings()));
+        
+        public static Settings Default {
+            get {
+                return defaultInstance;
+            }
+        }
+    }
+}

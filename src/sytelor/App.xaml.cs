@@ -1,0 +1,14 @@
+using Hardcodet.Wpf.TaskbarNotification;
+using System.Windows;
+
+
+namespace sytelor
+{
+    /// <summary>
+    /// App.xaml에 대한 상호 작용 논리
+    /// </summary>
+    public partial class App : Application
+    {
+    }
+
+}
