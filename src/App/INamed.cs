@@ -1,0 +1,7 @@
+namespace App
+{
+    public interface INamed
+    {
+        string Name { get; }
+    }
+}
