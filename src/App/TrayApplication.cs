@@ -18,16 +18,16 @@ namespace App
 
             // A second instance shows a message and shuts down; the return is needed because
             // Shutdown does not end this method.
-            if (CategoryStore.IsRunning())
+            if (ExitLogger.IsRunning())
             {
-                CategoryStore.ShowMessage(null, StringTable.ReadString(1), null, null, EmbeddedData.ReadInt32(32));
+                ExitLogger.ShowCustomMessageBox(null, StringTable.ReadString(1), null, null, EmbeddedData.ReadInt32(32));
                 Current.Shutdown();
                 return;
             }
 
             var mainWindow = new DraggableWindow();
 
-            CategoryStore._mainWindow = mainWindow;
+            ExitLogger._mainWindow = mainWindow;
 
             var viewModel = new MainViewModel();
 
