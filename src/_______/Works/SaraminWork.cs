@@ -40,7 +40,7 @@ namespace 내상품모아오기.Works
                 if (value.Equals(string.Empty))
                     return;
                 // Cleared before the fetch, so an empty response leaves the store empty.
-                App.CategoryStore.ChildCategories.Clear();
+                App.ExitLogger.ChildCategories.Clear();
                 string address = App.StringJoinThree.JoinThree(App.StringTable.ReadString(1888), value, App.StringTable.ReadString(1999));
                 Dictionary<string, string> headers = new Dictionary<string, string>() { { App.StringTable.ReadString(2042), App.StringTable.ReadString(2055) }, { App.StringTable.ReadString(2148), App.StringTable.ReadString(2169) } };
                 string strSource = App.WebClientHelper.GetHtml(address, (string)null, (CookieContainer)null, System.Text.Encoding.UTF8, headers);
@@ -55,7 +55,7 @@ namespace 내상품모아오기.Works
                 }
                 foreach (JToken jInfo in jarry)
                 {
-                    App.CategoryStore.ChildCategories.Add(jInfo[App.StringTable.ReadString(2393)].ToString(), jInfo[App.StringTable.ReadString(2398)].ToString());
+                    App.ExitLogger.ChildCategories.Add(jInfo[App.StringTable.ReadString(2393)].ToString(), jInfo[App.StringTable.ReadString(2398)].ToString());
                 }
             }
             catch
