@@ -20,7 +20,7 @@ namespace App.Tests
         }
 
         [Fact]
-        public void GetHtmlSendsCookiesAndHeadersAndDecodesTheBody()
+        public async Task GetHtmlSendsCookiesAndHeadersAndDecodesTheBody()
         {
             string url = "http://127.0.0.1:" + FreePort() + "/gig/";
             using (HttpListener listener = new HttpListener())
@@ -44,7 +44,7 @@ namespace App.Tests
 
                 string html = WebClientHelper.GetHtml(url, null, cookies, Encoding.UTF8, headers);
 
-                serve.Wait(5000);
+                await Task.WhenAny(serve, Task.Delay(5000));
                 Assert.Equal("<h1>내 상품</h1>", html);
                 Assert.Equal("session=abc", cookie);
                 Assert.Equal("test-agent", userAgent);
