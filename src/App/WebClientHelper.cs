@@ -47,15 +47,15 @@ namespace App
         {
             try
             {
+                string urlKey = StringTable.ReadString(3855);
+                string pathKey = StringTable.ReadString(3862);
                 Dictionary<string, string> requestHeaders = new Dictionary<string, string>(headers);
-                string url = headers[StringTable.ReadString(3855)];
-                string path = headers[StringTable.ReadString(3862)];
-                requestHeaders.Remove(StringTable.ReadString(3855));
-                requestHeaders.Remove(StringTable.ReadString(3862));
-                HttpWebRequest request = CreateRequest(url, cookies, requestHeaders);
+                requestHeaders.Remove(urlKey);
+                requestHeaders.Remove(pathKey);
+                HttpWebRequest request = CreateRequest(headers[urlKey], cookies, requestHeaders);
                 using (WebResponse response = request.GetResponse())
                 using (Stream body = response.GetResponseStream())
-                using (FileStream file = File.Create(path))
+                using (FileStream file = File.Create(headers[pathKey]))
                 {
                     body.CopyTo(file);
                 }
