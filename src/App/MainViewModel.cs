@@ -140,9 +140,9 @@ namespace App
                 // update.
                 if (_VisibleIDX == value) return;
 
-                // Stored before any check below. An early busy, locked or confirm return leaves
-                // this new value in place while currentPageViewModel and tabIdx keep their old
-                // values, and a later set to the same number is then ignored by the check above.
+                // Stored before any check below. An early busy, locked or confirm return puts the
+                // previous value back, so the index keeps naming the page that is shown.
+                int previous = _VisibleIDX;
                 _VisibleIDX = value;
 
                 // Runs on every change, so a preset applied by an earlier page is cleared before
@@ -152,15 +152,15 @@ namespace App
                 if (_VisibleIDX == EmbeddedData.ReadInt32(1952))
                 {
                     // Busy and locked states stop the switch without any message.
-                    if (ExitLogger.IsBusy()) return;
-                    if (ExitLogger.IsLocked()) return;
+                    if (ExitLogger.IsBusy()) { _VisibleIDX = previous; return; }
+                    if (ExitLogger.IsLocked()) { _VisibleIDX = previous; return; }
                     if (ExitLogger.isLoggedIn)
                     {
                         // The result of the confirm box decides whether to stop here. When it goes
                         // on, isLoggedIn is set from a stored number, with any nonzero value
                         // meaning true.
                         ExitLogger.ShowConfirmBox("", StringTable.ReadString(13921), null, null);
-                        if ((ExitLogger.confirmResult ? 1 : 0) == EmbeddedData.ReadInt32(1956)) return;
+                        if ((ExitLogger.confirmResult ? 1 : 0) == EmbeddedData.ReadInt32(1956)) { _VisibleIDX = previous; return; }
                         ExitLogger.isLoggedIn = EmbeddedData.ReadInt32(1960) != 0;
                     }
                     this.title = StringTable.ReadString(5902);
@@ -192,8 +192,8 @@ namespace App
                         _VisibleIDX = EmbeddedData.ReadInt32(1984);
                         return;
                     }
-                    if (ExitLogger.IsBusy()) return;
-                    if (ExitLogger.IsLocked()) return;
+                    if (ExitLogger.IsBusy()) { _VisibleIDX = previous; return; }
+                    if (ExitLogger.IsLocked()) { _VisibleIDX = previous; return; }
 
                     this.loginState = StringTable.ReadString(14008);
                     // Uses the same two strings as the first branch, but in the opposite roles.
@@ -203,8 +203,8 @@ namespace App
                 }
                 else if (_VisibleIDX == EmbeddedData.ReadInt32(1988))
                 {
-                    if (ExitLogger.IsBusy()) return;
-                    if (ExitLogger.IsLocked()) return;
+                    if (ExitLogger.IsBusy()) { _VisibleIDX = previous; return; }
+                    if (ExitLogger.IsLocked()) { _VisibleIDX = previous; return; }
 
                     this.title = StringTable.ReadString(14019);
                     currentPageViewModel = pageViewModels[_VisibleIDX];
@@ -231,8 +231,8 @@ namespace App
                         _VisibleIDX = EmbeddedData.ReadInt32(2012);
                         return;
                     }
-                    if (ExitLogger.IsBusy()) return;
-                    if (ExitLogger.IsLocked()) return;
+                    if (ExitLogger.IsBusy()) { _VisibleIDX = previous; return; }
+                    if (ExitLogger.IsLocked()) { _VisibleIDX = previous; return; }
 
                     this.title = StringTable.ReadString(14058);
                     currentPageViewModel = pageViewModels[_VisibleIDX];
@@ -248,8 +248,8 @@ namespace App
                         _VisibleIDX = EmbeddedData.ReadInt32(2028);
                         return;
                     }
-                    if (ExitLogger.IsBusy()) return;
-                    if (ExitLogger.IsLocked()) return;
+                    if (ExitLogger.IsBusy()) { _VisibleIDX = previous; return; }
+                    if (ExitLogger.IsLocked()) { _VisibleIDX = previous; return; }
 
                     this.title = StringTable.ReadString(14081);
                     currentPageViewModel = pageViewModels[_VisibleIDX];
@@ -545,9 +545,12 @@ namespace App
             {
                 if (_gotoKakaoCommand == null)
                 {
-                    // Unlike OpenHomePage this has no try/catch, so an empty or unopenable
-                    // config.qr lets the exception leave the command.
-                    _gotoKakaoCommand = new RelayCommand(p => System.Diagnostics.Process.Start(ExitLogger.config.qr));
+                    // Like OpenHomePage, a failure to launch shows a message box instead of propagating.
+                    _gotoKakaoCommand = new RelayCommand(p =>
+                    {
+                        try { System.Diagnostics.Process.Start(ExitLogger.config.qr); }
+                        catch { ExitLogger.ShowCustomMessageBox("", StringTable.ReadString(14383), null, null, EmbeddedData.ReadInt32(2036)); }
+                    });
                 }
                 return _gotoKakaoCommand;
             }
