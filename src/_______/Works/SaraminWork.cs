@@ -65,7 +65,8 @@ namespace 내상품모아오기.Works
 
         /// <summary>
         /// Saves the image under a folder in the current directory and records the path in
-        /// image.localUrl. Retries until DownloadFile reports success.
+        /// image.localUrl. Retries until DownloadFile reports success or the retry limit is reached,
+        /// which is logged.
         /// </summary>
         public void SetLocalImage(App.GalleryImage image, App.ProjectOptions project, string type, int idx)
         {
@@ -119,6 +120,7 @@ namespace 내상품모아오기.Works
                     {
                         break;
                     }
+                    seed++;
                 }
             }
             catch (ThreadAbortException)
