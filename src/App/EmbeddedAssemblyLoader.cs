@@ -55,7 +55,7 @@ namespace App
             int commaIndex = name.IndexOf(','); 
             if (commaIndex >= 0) name = name.Substring(0, commaIndex); 
 
-            return ObjectJoinThree.JoinObjects(name, '&', '&');
+            return string.Concat(name, '&', '&');
         }
         static Assembly OnResourceResolve(object sender, System.ResolveEventArgs args) 
         { 
@@ -67,7 +67,7 @@ namespace App
                 for (int index = 0; index < names.Length; index++)
                 {
                     var name = names[index];
-                    if (StringComparer.AreEqual(name, args.Name)) return resourceAssembly;
+                    if (string.Equals(name, args.Name)) return resourceAssembly;
                 }
                 return null;
             }

@@ -669,7 +669,7 @@ namespace App
         {
             // Whenever this comparison fails, including the first call while hide is still null,
             // the first branch runs, and hide then alternates between the two strings.
-            if (StringComparer.AreEqual(hide, StringTable.ReadString(13953)))
+            if (string.Equals(hide, StringTable.ReadString(13953)))
             {
                 hide = StringTable.ReadString(13968);
                 mainGridColumnIdx = StringTable.ReadString(5047);

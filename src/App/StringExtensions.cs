@@ -14,7 +14,7 @@ namespace App
             var value = text;
             // The separator is matched as a whole string, not as single characters; array size,
             // slot and split options come from EmbeddedData.
-            var separators = StringBuffers.CreateStrings(EmbeddedData.ReadInt32(4)); separators[EmbeddedData.ReadInt32(8)] = separator;
+            var separators = new string[EmbeddedData.ReadInt32(4)]; separators[EmbeddedData.ReadInt32(8)] = separator;
             return value.Split(separators, (StringSplitOptions)EmbeddedData.ReadInt32(12));
         }
     }

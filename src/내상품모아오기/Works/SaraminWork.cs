@@ -41,7 +41,7 @@ namespace 내상품모아오기.Works
                     return;
                 // Cleared before the fetch, so an empty response leaves the store empty.
                 App.ExitLogger.ChildCategories.Clear();
-                string address = App.StringJoinThree.JoinThree(App.StringTable.ReadString(1888), value, App.StringTable.ReadString(1999));
+                string address = string.Concat(App.StringTable.ReadString(1888), value, App.StringTable.ReadString(1999));
                 Dictionary<string, string> headers = new Dictionary<string, string>() { { App.StringTable.ReadString(2042), App.StringTable.ReadString(2055) }, { App.StringTable.ReadString(2148), App.StringTable.ReadString(2169) } };
                 string strSource = App.WebClientHelper.GetHtml(address, (string)null, (CookieContainer)null, System.Text.Encoding.UTF8, headers);
                 if (strSource.Equals(string.Empty))
@@ -78,17 +78,17 @@ namespace 내상품모아오기.Works
                 {
                     if ((seed < App.EmbeddedData.ReadInt32(1176) ? 1 : 0) == App.EmbeddedData.ReadInt32(1180))
                     {
-                        string[] parts = App.StringBuffers.CreateStrings(App.EmbeddedData.ReadInt32(1184));
+                        string[] parts = new string[App.EmbeddedData.ReadInt32(1184)];
                         parts[App.EmbeddedData.ReadInt32(1188)] = App.StringTable.ReadString(2417);
                         parts[App.EmbeddedData.ReadInt32(1192)] = projectName;
                         parts[App.EmbeddedData.ReadInt32(1196)] = App.StringTable.ReadString(3730);
                         parts[App.EmbeddedData.ReadInt32(1200)] = type;
                         parts[App.EmbeddedData.ReadInt32(1204)] = App.StringTable.ReadString(3749);
-                        this.saraminWorkViewModel.AddLog(App.StringConcat2.Concat(parts));
+                        this.saraminWorkViewModel.AddLog(string.Concat(parts));
                         break;
                     }
 
-                    string folder = App.StringConcat.ConcatTwo(Directory.GetCurrentDirectory(), App.StringTable.ReadString(3788));
+                    string folder = string.Concat(Directory.GetCurrentDirectory(), App.StringTable.ReadString(3788));
                     DirectoryInfo di = new DirectoryInfo(folder);
                     // Creates the folder only when it does not already exist.
                     if ((di.Exists ? 1 : 0) == App.EmbeddedData.ReadInt32(1208))
@@ -101,17 +101,17 @@ namespace 내상품모아오기.Works
                     if (projectName.Contains(App.StringTable.ReadString(2409)))
                     {
                         string str = App.StringExtensions.SplitBy(projectName, App.StringTable.ReadString(2409))[App.EmbeddedData.ReadInt32(1212)];
-                        fileName = App.StringJoinFour.JoinFour(str, App.StringTable.ReadString(3799), (DateTime.Now).ToString(App.StringTable.ReadString(3802)), App.StringTable.ReadString(3831));
+                        fileName = string.Concat(str, App.StringTable.ReadString(3799), (DateTime.Now).ToString(App.StringTable.ReadString(3802)), App.StringTable.ReadString(3831));
                     }
                     else
                     {
-                        fileName = App.StringJoinFour.JoinFour(projectName, App.StringTable.ReadString(3799), (DateTime.Now).ToString(App.StringTable.ReadString(3802)), App.StringTable.ReadString(3831));
+                        fileName = string.Concat(projectName, App.StringTable.ReadString(3799), (DateTime.Now).ToString(App.StringTable.ReadString(3802)), App.StringTable.ReadString(3831));
                     }
                     // localUrl is assigned before the download, so it stays set even when the
                     // download fails.
                     image.localUrl = string.Format(App.StringTable.ReadString(3840), folder, fileName);
                     // The table prefix is added only when the URL lacks the marker string.
-                    string webUrl = image.webUrl.Contains(App.StringTable.ReadString(8593)) ? image.webUrl : App.StringConcat.ConcatTwo(App.StringTable.ReadString(8602), image.webUrl);
+                    string webUrl = image.webUrl.Contains(App.StringTable.ReadString(8593)) ? image.webUrl : string.Concat(App.StringTable.ReadString(8602), image.webUrl);
                     // The source URL and target path travel in the same dictionary as the request
                     // header.
                     Dictionary<string, string> headers = new Dictionary<string, string>() { { App.StringTable.ReadString(3855), webUrl }, { App.StringTable.ReadString(3862), image.localUrl }, { App.StringTable.ReadString(2148), App.StringTable.ReadString(3871) } };
@@ -129,13 +129,13 @@ namespace 내상품모아오기.Works
             }
             catch (Exception)
             {
-                string[] parts = App.StringBuffers.CreateStrings(App.EmbeddedData.ReadInt32(1220));
+                string[] parts = new string[App.EmbeddedData.ReadInt32(1220)];
                 parts[App.EmbeddedData.ReadInt32(1224)] = App.StringTable.ReadString(2417);
                 parts[App.EmbeddedData.ReadInt32(1228)] = projectName;
                 parts[App.EmbeddedData.ReadInt32(1232)] = App.StringTable.ReadString(3730);
                 parts[App.EmbeddedData.ReadInt32(1236)] = type;
                 parts[App.EmbeddedData.ReadInt32(1240)] = App.StringTable.ReadString(4103);
-                this.saraminWorkViewModel.AddLog(App.StringConcat2.Concat(parts));
+                this.saraminWorkViewModel.AddLog(string.Concat(parts));
             }
         }
 
@@ -160,13 +160,13 @@ namespace 내상품모아오기.Works
                 string strSource = App.WebClientHelper.GetHtml(gigUrl, (string)null, workAccount.Cookies, System.Text.Encoding.UTF8, headers);
                 if (strSource.Equals(string.Empty))
                 {
-                    string[] parts = App.StringBuffers.CreateStrings(App.EmbeddedData.ReadInt32(1244));
+                    string[] parts = new string[App.EmbeddedData.ReadInt32(1244)];
                     parts[App.EmbeddedData.ReadInt32(1248)] = App.StringTable.ReadString(2417);
                     parts[App.EmbeddedData.ReadInt32(1252)] = workAccount.id;
                     parts[App.EmbeddedData.ReadInt32(1256)] = App.StringTable.ReadString(4142);
                     parts[App.EmbeddedData.ReadInt32(1260)] = project.projectName;
                     parts[App.EmbeddedData.ReadInt32(1264)] = App.StringTable.ReadString(8613);
-                    this.saraminWorkViewModel.AddLog(App.StringConcat2.Concat(parts));
+                    this.saraminWorkViewModel.AddLog(string.Concat(parts));
                     return (App.ProjectOptions)null;
                 }
                 // Packages and description read the same parsed document.
@@ -192,7 +192,7 @@ namespace 내상품모아오기.Works
             }
             catch (Exception)
             {
-                this.saraminWorkViewModel.AddLog(App.StringJoinThree.JoinThree(App.StringTable.ReadString(2417), workAccount.id, App.StringTable.ReadString(3677)));
+                this.saraminWorkViewModel.AddLog(string.Concat(App.StringTable.ReadString(2417), workAccount.id, App.StringTable.ReadString(3677)));
                 return (App.ProjectOptions)null;
             }
         }
