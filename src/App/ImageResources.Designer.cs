@@ -25,8 +25,8 @@ namespace App {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         internal static global::System.Resources.ResourceManager ResourceManager {
             get {
-                if ((object.ReferenceEquals(resourceMan, global::App.ResourceManagerCache.Resources))) {
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager(global::App.StringTable.ReadString(217), global::System.Type.GetTypeFromHandle(global::App.ViewTypeHandles.GetViewTypeHandle()).Assembly);
+                if ((object.ReferenceEquals(resourceMan, null))) {
+                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager(global::App.StringTable.ReadString(217), typeof(ImageResources).Assembly);
                     resourceMan = temp;
                 }
                 return resourceMan;
@@ -52,7 +52,7 @@ namespace App {
         internal static global::System.Drawing.Bitmap _11_logo_active {
             get {
                 object obj = ResourceManager.GetObject(global::App.StringTable.ReadString(288), resourceCulture);
-                return ((global::System.Drawing.Bitmap)(global::App.BitmapCast.ToBitmap(obj)));
+                return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -62,7 +62,7 @@ namespace App {
         internal static global::System.Drawing.Bitmap _11_logo_active1 {
             get {
                 object obj = ResourceManager.GetObject(global::App.StringTable.ReadString(319), resourceCulture);
-                return ((global::System.Drawing.Bitmap)(global::App.BitmapCast.ToBitmap(obj)));
+                return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -72,7 +72,7 @@ namespace App {
         internal static global::System.Drawing.Bitmap Clipboard_check {
             get {
                 object obj = ResourceManager.GetObject(global::App.StringTable.ReadString(352), resourceCulture);
-                return ((global::System.Drawing.Bitmap)(global::App.BitmapCast.ToBitmap(obj)));
+                return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -82,7 +82,7 @@ namespace App {
         internal static global::System.Drawing.Bitmap Clipboard_list {
             get {
                 object obj = ResourceManager.GetObject(global::App.StringTable.ReadString(383), resourceCulture);
-                return ((global::System.Drawing.Bitmap)(global::App.BitmapCast.ToBitmap(obj)));
+                return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -92,7 +92,7 @@ namespace App {
         internal static global::System.Drawing.Bitmap Document_on {
             get {
                 object obj = ResourceManager.GetObject(global::App.StringTable.ReadString(412), resourceCulture);
-                return ((global::System.Drawing.Bitmap)(global::App.BitmapCast.ToBitmap(obj)));
+                return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -102,7 +102,7 @@ namespace App {
         internal static global::System.Drawing.Bitmap External_icon {
             get {
                 object obj = ResourceManager.GetObject(global::App.StringTable.ReadString(435), resourceCulture);
-                return ((global::System.Drawing.Bitmap)(global::App.BitmapCast.ToBitmap(obj)));
+                return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -112,7 +112,7 @@ namespace App {
         internal static global::System.Drawing.Bitmap Ico_Folder {
             get {
                 object obj = ResourceManager.GetObject(global::App.StringTable.ReadString(462), resourceCulture);
-                return ((global::System.Drawing.Bitmap)(global::App.BitmapCast.ToBitmap(obj)));
+                return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -122,7 +122,7 @@ namespace App {
         internal static global::System.Drawing.Bitmap Ico_home_fill {
             get {
                 object obj = ResourceManager.GetObject(global::App.StringTable.ReadString(483), resourceCulture);
-                return ((global::System.Drawing.Bitmap)(global::App.BitmapCast.ToBitmap(obj)));
+                return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -132,7 +132,7 @@ namespace App {
         internal static global::System.Drawing.Bitmap Ico_Logout {
             get {
                 object obj = ResourceManager.GetObject(global::App.StringTable.ReadString(510), resourceCulture);
-                return ((global::System.Drawing.Bitmap)(global::App.BitmapCast.ToBitmap(obj)));
+                return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -142,7 +142,7 @@ namespace App {
         internal static global::System.Drawing.Bitmap Ico_Menu {
             get {
                 object obj = ResourceManager.GetObject(global::App.StringTable.ReadString(531), resourceCulture);
-                return ((global::System.Drawing.Bitmap)(global::App.BitmapCast.ToBitmap(obj)));
+                return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -152,7 +152,7 @@ namespace App {
         internal static global::System.Drawing.Bitmap Ico_Minus {
             get {
                 object obj = ResourceManager.GetObject(global::App.StringTable.ReadString(548), resourceCulture);
-                return ((global::System.Drawing.Bitmap)(global::App.BitmapCast.ToBitmap(obj)));
+                return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -162,7 +162,7 @@ namespace App {
         internal static global::System.Drawing.Bitmap Ico_Pause {
             get {
                 object obj = ResourceManager.GetObject(global::App.StringTable.ReadString(567), resourceCulture);
-                return ((global::System.Drawing.Bitmap)(global::App.BitmapCast.ToBitmap(obj)));
+                return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -172,7 +172,7 @@ namespace App {
         internal static global::System.Drawing.Bitmap Ico_person_outline {
             get {
                 object obj = ResourceManager.GetObject(global::App.StringTable.ReadString(586), resourceCulture);
-                return ((global::System.Drawing.Bitmap)(global::App.BitmapCast.ToBitmap(obj)));
+                return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -182,7 +182,7 @@ namespace App {
         internal static global::System.Drawing.Bitmap Ico_Save {
             get {
                 object obj = ResourceManager.GetObject(global::App.StringTable.ReadString(623), resourceCulture);
-                return ((global::System.Drawing.Bitmap)(global::App.BitmapCast.ToBitmap(obj)));
+                return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -192,7 +192,7 @@ namespace App {
         internal static global::System.Drawing.Bitmap Ico_Star {
             get {
                 object obj = ResourceManager.GetObject(global::App.StringTable.ReadString(640), resourceCulture);
-                return ((global::System.Drawing.Bitmap)(global::App.BitmapCast.ToBitmap(obj)));
+                return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -202,7 +202,7 @@ namespace App {
         internal static global::System.Drawing.Bitmap Ico_ticket {
             get {
                 object obj = ResourceManager.GetObject(global::App.StringTable.ReadString(657), resourceCulture);
-                return ((global::System.Drawing.Bitmap)(global::App.BitmapCast.ToBitmap(obj)));
+                return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -212,7 +212,7 @@ namespace App {
         internal static global::System.Drawing.Bitmap Ico_toc_18dp {
             get {
                 object obj = ResourceManager.GetObject(global::App.StringTable.ReadString(678), resourceCulture);
-                return ((global::System.Drawing.Bitmap)(global::App.BitmapCast.ToBitmap(obj)));
+                return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -222,7 +222,7 @@ namespace App {
         internal static global::System.Drawing.Bitmap Ico_volum {
             get {
                 object obj = ResourceManager.GetObject(global::App.StringTable.ReadString(703), resourceCulture);
-                return ((global::System.Drawing.Bitmap)(global::App.BitmapCast.ToBitmap(obj)));
+                return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -232,7 +232,7 @@ namespace App {
         internal static global::System.Drawing.Bitmap icon_error {
             get {
                 object obj = ResourceManager.GetObject(global::App.StringTable.ReadString(722), resourceCulture);
-                return ((global::System.Drawing.Bitmap)(global::App.BitmapCast.ToBitmap(obj)));
+                return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -242,7 +242,7 @@ namespace App {
         internal static global::System.Drawing.Bitmap img_Check_off {
             get {
                 object obj = ResourceManager.GetObject(global::App.StringTable.ReadString(743), resourceCulture);
-                return ((global::System.Drawing.Bitmap)(global::App.BitmapCast.ToBitmap(obj)));
+                return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -252,7 +252,7 @@ namespace App {
         internal static global::System.Drawing.Bitmap img_Check_on {
             get {
                 object obj = ResourceManager.GetObject(global::App.StringTable.ReadString(770), resourceCulture);
-                return ((global::System.Drawing.Bitmap)(global::App.BitmapCast.ToBitmap(obj)));
+                return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -262,7 +262,7 @@ namespace App {
         internal static global::System.Drawing.Bitmap img_completion {
             get {
                 object obj = ResourceManager.GetObject(global::App.StringTable.ReadString(795), resourceCulture);
-                return ((global::System.Drawing.Bitmap)(global::App.BitmapCast.ToBitmap(obj)));
+                return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -272,7 +272,7 @@ namespace App {
         internal static global::System.Drawing.Bitmap img_SmallBox_off {
             get {
                 object obj = ResourceManager.GetObject(global::App.StringTable.ReadString(824), resourceCulture);
-                return ((global::System.Drawing.Bitmap)(global::App.BitmapCast.ToBitmap(obj)));
+                return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -282,7 +282,7 @@ namespace App {
         internal static global::System.Drawing.Bitmap kakao_talk {
             get {
                 object obj = ResourceManager.GetObject(global::App.StringTable.ReadString(857), resourceCulture);
-                return ((global::System.Drawing.Bitmap)(global::App.BitmapCast.ToBitmap(obj)));
+                return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -292,7 +292,7 @@ namespace App {
         internal static global::System.Drawing.Bitmap loging_active {
             get {
                 object obj = ResourceManager.GetObject(global::App.StringTable.ReadString(878), resourceCulture);
-                return ((global::System.Drawing.Bitmap)(global::App.BitmapCast.ToBitmap(obj)));
+                return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -302,7 +302,7 @@ namespace App {
         internal static global::System.Drawing.Bitmap myPage {
             get {
                 object obj = ResourceManager.GetObject(global::App.StringTable.ReadString(905), resourceCulture);
-                return ((global::System.Drawing.Bitmap)(global::App.BitmapCast.ToBitmap(obj)));
+                return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -312,7 +312,7 @@ namespace App {
         internal static global::System.Drawing.Bitmap Profile_Icon {
             get {
                 object obj = ResourceManager.GetObject(global::App.StringTable.ReadString(918), resourceCulture);
-                return ((global::System.Drawing.Bitmap)(global::App.BitmapCast.ToBitmap(obj)));
+                return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -322,7 +322,7 @@ namespace App {
         internal static global::System.Drawing.Bitmap Save_excel_icon {
             get {
                 object obj = ResourceManager.GetObject(global::App.StringTable.ReadString(943), resourceCulture);
-                return ((global::System.Drawing.Bitmap)(global::App.BitmapCast.ToBitmap(obj)));
+                return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -332,7 +332,7 @@ namespace App {
         internal static global::System.Drawing.Bitmap Side_Bar01_off {
             get {
                 object obj = ResourceManager.GetObject(global::App.StringTable.ReadString(974), resourceCulture);
-                return ((global::System.Drawing.Bitmap)(global::App.BitmapCast.ToBitmap(obj)));
+                return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -342,7 +342,7 @@ namespace App {
         internal static global::System.Drawing.Bitmap Side_Bar01_on {
             get {
                 object obj = ResourceManager.GetObject(global::App.StringTable.ReadString(1003), resourceCulture);
-                return ((global::System.Drawing.Bitmap)(global::App.BitmapCast.ToBitmap(obj)));
+                return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -352,7 +352,7 @@ namespace App {
         internal static global::System.Drawing.Bitmap Side_Bar02_off {
             get {
                 object obj = ResourceManager.GetObject(global::App.StringTable.ReadString(1030), resourceCulture);
-                return ((global::System.Drawing.Bitmap)(global::App.BitmapCast.ToBitmap(obj)));
+                return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -362,7 +362,7 @@ namespace App {
         internal static global::System.Drawing.Bitmap Side_Bar02_on {
             get {
                 object obj = ResourceManager.GetObject(global::App.StringTable.ReadString(1059), resourceCulture);
-                return ((global::System.Drawing.Bitmap)(global::App.BitmapCast.ToBitmap(obj)));
+                return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -372,7 +372,7 @@ namespace App {
         internal static global::System.Drawing.Bitmap SmallBox {
             get {
                 object obj = ResourceManager.GetObject(global::App.StringTable.ReadString(1086), resourceCulture);
-                return ((global::System.Drawing.Bitmap)(global::App.BitmapCast.ToBitmap(obj)));
+                return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -382,7 +382,7 @@ namespace App {
         internal static global::System.Drawing.Bitmap 로고1 {
             get {
                 object obj = ResourceManager.GetObject(global::App.StringTable.ReadString(1103), resourceCulture);
-                return ((global::System.Drawing.Bitmap)(global::App.BitmapCast.ToBitmap(obj)));
+                return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -392,7 +392,7 @@ namespace App {
         internal static global::System.Drawing.Bitmap 로고2 {
             get {
                 object obj = ResourceManager.GetObject(global::App.StringTable.ReadString(1110), resourceCulture);
-                return ((global::System.Drawing.Bitmap)(global::App.BitmapCast.ToBitmap(obj)));
+                return ((global::System.Drawing.Bitmap)(obj));
             }
         }
     }

@@ -9,7 +9,7 @@ namespace App
     /// </summary>
     public class ProjectListing: ListingBase
     {
-        public WorkAccount Localizer = ModelStore.Model;
+        public WorkAccount Localizer = new WorkAccount();
 
         private string _tick;
         private string _standardPrice;
@@ -46,7 +46,7 @@ namespace App
         /// <summary>
         /// Replacing a package raises no notice; only the price string beside it does.
         /// </summary>
-        public ProductPackage standardPackage { get; set; } = ResultStore.Result;
+        public ProductPackage standardPackage { get; set; } = new ProductPackage();
         public string standardPrice {
             get {
                 return _standardPrice;
@@ -56,7 +56,7 @@ namespace App
                 OnPropertyChanged(StringTable.ReadString(24387));
             }
         }
-        public ProductPackage deluxePackage { get; set; } = ResultStore.Result;
+        public ProductPackage deluxePackage { get; set; } = new ProductPackage();
         public string deluxePrice {
             get {
                 return _deluxePrice;
@@ -66,7 +66,7 @@ namespace App
                 OnPropertyChanged(StringTable.ReadString(24414));
             }
         }
-        public ProductPackage premiumPackage { get; set; } = ResultStore.Result;
+        public ProductPackage premiumPackage { get; set; } = new ProductPackage();
         public string premiumPrice {
             get {
                 return _premiumPrice;
@@ -132,8 +132,8 @@ namespace App
         public List<GalleryImage> projectThumnails { get; set; } = new List<GalleryImage>();
         public List<Review> projectRates { get; set; } = new List<Review>();
         public List<GalleryImage> projectImages { get; set; } = new List<GalleryImage>();
-        public Category parentCate { get; set; } = SessionContextCache.Session;
-        public Category childCate { get; set; } = SessionContextCache.Session;
+        public Category parentCate { get; set; } = new Category();
+        public Category childCate { get; set; } = new Category();
 
     }
 
@@ -144,7 +144,7 @@ namespace App
         /// Shares ProjectListing's notification ids for tick, projectName, reviewCount, regDate,
         /// state and isChecked, so views bound to either class listen for the same names.
         /// </summary>
-        public WorkAccount Localizer = ModelStore.Model;
+        public WorkAccount Localizer = new WorkAccount();
 
         private string _tick;
         private string _defaultOptionName;
@@ -175,7 +175,7 @@ namespace App
             }
         }
 
-        public ProductPackage standardPackage { get; set; } = ResultStore.Result;
+        public ProductPackage standardPackage { get; set; } = new ProductPackage();
         public string defaultOptionName {
             get {
                 return _defaultOptionName;
@@ -185,7 +185,7 @@ namespace App
                 OnPropertyChanged(StringTable.ReadString(24523));
             }
         }
-        public ProductPackage deluxePackage { get; set; } = ResultStore.Result;
+        public ProductPackage deluxePackage { get; set; } = new ProductPackage();
         public string option1 {
             get {
                 return _option1;
@@ -195,7 +195,7 @@ namespace App
                 OnPropertyChanged(StringTable.ReadString(24558));
             }
         }
-        public ProductPackage premiumPackage { get; set; } = ResultStore.Result;
+        public ProductPackage premiumPackage { get; set; } = new ProductPackage();
         public string option2 {
             get {
                 return _option2;
@@ -222,8 +222,8 @@ namespace App
         public GalleryImage projectThumnail { get; set; } = new GalleryImage();
         public List<Review> projectRates { get; set; } = new List<Review>();
         public List<GalleryImage> projectImages { get; set; } = new List<GalleryImage>();
-        public Category parentCate { get; set; } = SessionContextCache.Session;
-        public Category childCate { get; set; } = SessionContextCache.Session;
+        public Category parentCate { get; set; } = new Category();
+        public Category childCate { get; set; } = new Category();
         public string reviewCount {
             get {
                 return _reviewCount;

@@ -36,8 +36,8 @@ namespace App
 
             // The tray icon comes from application resources; its view model and the main view
             // model are then linked both ways.
-            notifyIcon = (TaskbarIcon)((TaskbarIcon)FindResource(StringTable.ReadString(72)));
-            PageModelAs.AsPageModel(notifyIcon.DataContext).mainWindowModel = viewModel;
+            notifyIcon = (TaskbarIcon)FindResource(StringTable.ReadString(72));
+            ((NotifyIconViewModel)notifyIcon.DataContext).mainWindowModel = viewModel;
             viewModel.notifyIcon = notifyIcon;
         }
     }

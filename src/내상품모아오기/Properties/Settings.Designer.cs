@@ -6,7 +6,7 @@ namespace 내상품모아오기.Properties {
         public Settings() {
         }
         
-        private static Settings defaultInstance = global::App.SettingsCast.AsSettings(global::System.Configuration.SettingsBase.Synchronized(new Settings()));
+        private static Settings defaultInstance = ((Settings)(global::System.Configuration.SettingsBase.Synchronized(new Settings())));
         
         public static Settings Default {
             get {
