@@ -33,7 +33,6 @@ namespace App
 			{
 				File.WriteAllText(@"work\save\data.json", PrimaryConfig.ToString());
 			}
-			return;
 		}
 
 		public static void LoadPrimaryConfig()
@@ -47,18 +46,14 @@ namespace App
 			LastWriteTime = fileInfo.LastWriteTime;
 			// Throws on malformed JSON or a non-object root.
 			PrimaryConfig = JObject.Parse(File.ReadAllText(@"work\save\data.json"));
-			return;
 		}
 
 		public static void EnsurePrimaryConfigFile()
 		{
 			if (File.Exists(@"work\save\data.json") == false)
 			{
-				JObject jObject;
-				jObject = new JObject();
-				File.WriteAllText(@"work\save\data.json", jObject.ToString());
+				File.WriteAllText(@"work\save\data.json", new JObject().ToString());
 			}
-			return;
 		}
 
 		public static void SaveSecondaryConfig()
@@ -71,7 +66,6 @@ namespace App
 			{
 				File.WriteAllText(@"work\save\data_recent.json", SecondaryConfig.ToString());
 			}
-			return;
 		}
 
 		public static void LoadSecondaryConfig()
@@ -83,18 +77,14 @@ namespace App
 			FileInfo fileInfo = new System.IO.FileInfo(@"work\save\data_recent.json");
 			LastWriteTime = fileInfo.LastWriteTime;
 			SecondaryConfig = JObject.Parse(File.ReadAllText(@"work\save\data_recent.json"));
-			return;
 		}
 
 		public static void EnsureSecondaryConfigFile()
 		{
 			if (File.Exists(@"work\save\data_recent.json") == false)
 			{
-				JObject jObject;
-				jObject = new JObject();
-				File.WriteAllText(@"work\save\data_recent.json", jObject.ToString());
+				File.WriteAllText(@"work\save\data_recent.json", new JObject().ToString());
 			}
-			return;
 		}
 	}
 }

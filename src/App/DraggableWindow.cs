@@ -21,10 +21,10 @@ namespace App
             // MouseDown fires for every button; only a held left button acts here.
             if (e.LeftButton == MouseButtonState.Pressed)
             {
-                bool ReleaseCaptureSuccess = NativeMethods.ReleaseCapture();
+                NativeMethods.ReleaseCapture();
                 // The message id and both parameters are read from embedded data at offsets 48, 52
                 // and 56.
-                int temp = NativeMethods.SendMessage(new WindowInteropHelper(this).Handle, EmbeddedData.ReadInt32(48), EmbeddedData.ReadInt32(52), EmbeddedData.ReadInt32(56));
+                NativeMethods.SendMessage(new WindowInteropHelper(this).Handle, EmbeddedData.ReadInt32(48), EmbeddedData.ReadInt32(52), EmbeddedData.ReadInt32(56));
             }
         }
     }

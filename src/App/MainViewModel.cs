@@ -562,7 +562,7 @@ namespace App
             {
                 // On .NET Framework, Start with a URL goes through the shell and opens the default
                 // handler. The returned process is not used.
-                var p = System.Diagnostics.Process.Start(ExitLogger.homePageUrl);
+                System.Diagnostics.Process.Start(ExitLogger.homePageUrl);
             }
             catch
             {

@@ -11,11 +11,10 @@ namespace App
     {
         public static string[] SplitBy(this string text, string separator)
         {
-            var value = text;
             // The separator is matched as a whole string, not as single characters; array size,
             // slot and split options come from EmbeddedData.
             var separators = new string[EmbeddedData.ReadInt32(4)]; separators[EmbeddedData.ReadInt32(8)] = separator;
-            return value.Split(separators, (StringSplitOptions)EmbeddedData.ReadInt32(12));
+            return text.Split(separators, (StringSplitOptions)EmbeddedData.ReadInt32(12));
         }
     }
 }

@@ -26,12 +26,11 @@ namespace App
         public void ResetGradients() { saraminTabGradientStart = saraminTabGradientEnd = kMongTabGradientStart = kMongTabGradientEnd = StringTable.ReadString(1289); }
         public void ApplyGradientPreset(string preset)
         {
-            var name = preset;
             // This preset sets only the saramin pair and returns, leaving the kMong colours as
             // they were.
-            if (string.Equals(name, StringTable.ReadString(1312))) { saraminTabGradientStart = StringTable.ReadString(1338); saraminTabGradientEnd = StringTable.ReadString(1353); return; }
+            if (string.Equals(preset, StringTable.ReadString(1312))) { saraminTabGradientStart = StringTable.ReadString(1338); saraminTabGradientEnd = StringTable.ReadString(1353); return; }
             // Any other name leaves all four colours unchanged.
-            if (!string.Equals(name, StringTable.ReadString(1327))) return;
+            if (!string.Equals(preset, StringTable.ReadString(1327))) return;
             kMongTabGradientStart = StringTable.ReadString(1338);
             kMongTabGradientEnd = StringTable.ReadString(1353);
         }

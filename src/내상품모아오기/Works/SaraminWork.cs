@@ -43,7 +43,7 @@ namespace 내상품모아오기.Works
                 App.ExitLogger.ChildCategories.Clear();
                 string address = string.Concat(App.StringTable.ReadString(1888), value, App.StringTable.ReadString(1999));
                 Dictionary<string, string> headers = new Dictionary<string, string>() { { App.StringTable.ReadString(2042), App.StringTable.ReadString(2055) }, { App.StringTable.ReadString(2148), App.StringTable.ReadString(2169) } };
-                string strSource = App.WebClientHelper.GetHtml(address, (string)null, (CookieContainer)null, System.Text.Encoding.UTF8, headers);
+                string strSource = App.WebClientHelper.GetHtml(address, null, null, System.Text.Encoding.UTF8, headers);
                 if (strSource.Equals(string.Empty))
                 {
                     return;
@@ -101,11 +101,11 @@ namespace 내상품모아오기.Works
                     if (projectName.Contains(App.StringTable.ReadString(2409)))
                     {
                         string str = App.StringExtensions.SplitBy(projectName, App.StringTable.ReadString(2409))[App.EmbeddedData.ReadInt32(1212)];
-                        fileName = string.Concat(str, App.StringTable.ReadString(3799), (DateTime.Now).ToString(App.StringTable.ReadString(3802)), App.StringTable.ReadString(3831));
+                        fileName = string.Concat(str, App.StringTable.ReadString(3799), DateTime.Now.ToString(App.StringTable.ReadString(3802)), App.StringTable.ReadString(3831));
                     }
                     else
                     {
-                        fileName = string.Concat(projectName, App.StringTable.ReadString(3799), (DateTime.Now).ToString(App.StringTable.ReadString(3802)), App.StringTable.ReadString(3831));
+                        fileName = string.Concat(projectName, App.StringTable.ReadString(3799), DateTime.Now.ToString(App.StringTable.ReadString(3802)), App.StringTable.ReadString(3831));
                     }
                     // localUrl is assigned before the download, so it stays set even when the
                     // download fails.
@@ -153,11 +153,11 @@ namespace 내상품모아오기.Works
                 project = this.GetSubInfo(workAccount, project);
                 if (project == null)
                 {
-                    return (App.ProjectOptions)null;
+                    return null;
                 }
                 Dictionary<string, string> headers = new Dictionary<string, string>() { { App.StringTable.ReadString(2148), App.StringTable.ReadString(2169) }, { App.StringTable.ReadString(2042), App.StringTable.ReadString(2494) } };
                 // Sends the account's cookies with the request.
-                string strSource = App.WebClientHelper.GetHtml(gigUrl, (string)null, workAccount.Cookies, System.Text.Encoding.UTF8, headers);
+                string strSource = App.WebClientHelper.GetHtml(gigUrl, null, workAccount.Cookies, System.Text.Encoding.UTF8, headers);
                 if (strSource.Equals(string.Empty))
                 {
                     string[] parts = new string[App.EmbeddedData.ReadInt32(1244)];
@@ -167,7 +167,7 @@ namespace 내상품모아오기.Works
                     parts[App.EmbeddedData.ReadInt32(1260)] = project.projectName;
                     parts[App.EmbeddedData.ReadInt32(1264)] = App.StringTable.ReadString(8613);
                     this.saraminWorkViewModel.AddLog(string.Concat(parts));
-                    return (App.ProjectOptions)null;
+                    return null;
                 }
                 // Packages and description read the same parsed document.
                 HtmlDocument document = new HtmlDocument();
@@ -175,12 +175,12 @@ namespace 내상품모아오기.Works
                 project = this.GetProductPackage(document, workAccount, project);
                 if (project == null)
                 {
-                    return (App.ProjectOptions)null;
+                    return null;
                 }
                 project = this.GetProductDesc(document, workAccount, project);
                 if (project == null)
                 {
-                    return (App.ProjectOptions)null;
+                    return null;
                 }
                 // Set only after every step has succeeded.
                 project.regDate = regDate;
@@ -188,12 +188,12 @@ namespace 내상품모아오기.Works
             }
             catch (ThreadAbortException)
             {
-                return (App.ProjectOptions)null;
+                return null;
             }
             catch (Exception)
             {
                 this.saraminWorkViewModel.AddLog(string.Concat(App.StringTable.ReadString(2417), workAccount.id, App.StringTable.ReadString(3677)));
-                return (App.ProjectOptions)null;
+                return null;
             }
         }
 
