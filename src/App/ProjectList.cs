@@ -9,7 +9,7 @@ namespace App
     /// </summary>
     public class ProjectListing: ListingBase
     {
-        public WorkAccount Localizer = new WorkAccount();
+        public WorkAccount workAccount = new WorkAccount();
 
         private string _tick;
         private string _standardPrice;
@@ -144,7 +144,7 @@ namespace App
         /// Shares ProjectListing's notification ids for tick, projectName, reviewCount, regDate,
         /// state and isChecked, so views bound to either class listen for the same names.
         /// </summary>
-        public WorkAccount Localizer = new WorkAccount();
+        public WorkAccount workAccount = new WorkAccount();
 
         private string _tick;
         private string _defaultOptionName;

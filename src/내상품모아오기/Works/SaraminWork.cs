@@ -73,10 +73,10 @@ namespace 내상품모아오기.Works
             string projectName = project.projectName;
             try
             {
-                int seed = App.EmbeddedData.ReadInt32(1172);
+                int tries = App.EmbeddedData.ReadInt32(1172);
                 while (true)
                 {
-                    if ((seed < App.EmbeddedData.ReadInt32(1176) ? 1 : 0) == App.EmbeddedData.ReadInt32(1180))
+                    if ((tries < App.EmbeddedData.ReadInt32(1176) ? 1 : 0) == App.EmbeddedData.ReadInt32(1180))
                     {
                         string[] parts = new string[App.EmbeddedData.ReadInt32(1184)];
                         parts[App.EmbeddedData.ReadInt32(1188)] = App.StringTable.ReadString(2417);
@@ -115,12 +115,12 @@ namespace 내상품모아오기.Works
                     // The source URL and target path travel in the same dictionary as the request
                     // header.
                     Dictionary<string, string> headers = new Dictionary<string, string>() { { App.StringTable.ReadString(3855), webUrl }, { App.StringTable.ReadString(3862), image.localUrl }, { App.StringTable.ReadString(2148), App.StringTable.ReadString(3871) } };
-                    bool isSuccess = App.WebClientHelper.DownloadFile(headers, project.Localizer.Cookies);
+                    bool isSuccess = App.WebClientHelper.DownloadFile(headers, project.workAccount.Cookies);
                     if (isSuccess)
                     {
                         break;
                     }
-                    seed++;
+                    tries++;
                 }
             }
             catch (ThreadAbortException)
@@ -148,7 +148,7 @@ namespace 내상품모아오기.Works
             try
             {
                 App.ProjectOptions project = new App.ProjectOptions();
-                project.Localizer = workAccount;
+                project.workAccount = workAccount;
                 project.projectUrl = gigUrl;
                 project = this.GetSubInfo(workAccount, project);
                 if (project == null)
